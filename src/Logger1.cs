@@ -20,8 +20,9 @@ namespace Common
         {
             try
             {
-                // AppendText creates the file when it is missing, but not the folder. If
-                // LOGS_FOLDER does not exist, the exception is swallowed and the entry is lost.
+                // AppendText creates the file when it is missing, but not the folder, so
+                // LOGS_FOLDER is created first.
+                Directory.CreateDirectory(Constants.LOGS_FOLDER);
                 using (StreamWriter w = File.AppendText(Constants.LOGS_FOLDER + Constants.ERROR_LOG_FILE))
                 {
                     Log(logMessage, stackTrace, w);
